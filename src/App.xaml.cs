@@ -1,0 +1,9 @@
+namespace _335371_TreeViewStyleSelector {
+    using System.Windows;
+
+    /// <summary>
+    /// App
+    /// </summary>
+    public partial class App : System.Windows.Application {
+    }
+}
